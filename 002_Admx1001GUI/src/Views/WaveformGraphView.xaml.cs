@@ -1,0 +1,36 @@
+using Admx1001GUI.ViewModel;
+using NationalInstruments.Controls;
+using System.Windows.Controls;
+
+
+namespace Admx1001GUI.Views
+{
+    /// <summary>
+    /// Interaction logic for WaveformGraph.xaml
+    /// </summary>
+    public partial class WaveformGraph : UserControl
+    {
+        public WaveformGraph()
+        {
+            InitializeComponent();
+            // The event is static, so every WaveformGraph instance handles every raise.
+            WaveformGraphViewModel.AxisRangeChanged += Vm_AxisRangeChanged;
+        }
+
+        private void Vm_AxisRangeChanged(object sender, WaveformGraphViewModel.AxisRangeChangedArgs e)
+        {
+            // True freezes both axes at their current range. False makes them fit the data exactly
+            // again, which matches the XAML default.
+            if(e.axisRange)
+            {
+                this.xAxis.Adjuster = RangeAdjuster.None;
+                this.yAxis.Adjuster = RangeAdjuster.None;                
+            }
+            else
+            {
+                this.xAxis.Adjuster = RangeAdjuster.FitExactly;
+                this.yAxis.Adjuster = RangeAdjuster.FitExactly;
+            }
+        }
+    }
+}
