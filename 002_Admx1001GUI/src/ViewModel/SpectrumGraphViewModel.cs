@@ -1,0 +1,22 @@
+using System;
+
+namespace Admx1001GUI.ViewModel
+{
+    public class SpectrumGraphViewModel
+    {
+        public class AxisRangeChangedArgs : EventArgs
+        {
+            public bool axisRange;
+        }
+
+        /// <summary>
+        /// Every SpectrumGraph view handles this: true freezes its axes, false fits them to the data.
+        /// </summary>
+        public static event EventHandler<AxisRangeChangedArgs> AxisRangeChanged;
+
+        public static void RaiseAxisRangeChanged(bool axisRange)
+        {
+            AxisRangeChanged?.Invoke(null, new AxisRangeChangedArgs { axisRange = axisRange });
+        }
+    }
+}
