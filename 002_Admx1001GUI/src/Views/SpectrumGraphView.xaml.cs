@@ -12,8 +12,10 @@ namespace Admx1001GUI.Views
         public SpectrumGraph()
         {
             InitializeComponent();
-            // The event is static, so every SpectrumGraph instance handles every raise.
-            SpectrumGraphViewModel.AxisRangeChanged += Vm_AxisRangeChanged;
+            // The event is static, so every loaded SpectrumGraph handles every raise. Unloading unhooks
+            // the view so the event neither keeps it alive nor updates it once it is closed.
+            Loaded += (s, e) => SpectrumGraphViewModel.AxisRangeChanged += Vm_AxisRangeChanged;
+            Unloaded += (s, e) => SpectrumGraphViewModel.AxisRangeChanged -= Vm_AxisRangeChanged;
         }
 
         private void Vm_AxisRangeChanged(object sender, SpectrumGraphViewModel.AxisRangeChangedArgs e)

@@ -13,8 +13,10 @@ namespace Admx1001GUI.Views
         public WaveformGraph()
         {
             InitializeComponent();
-            // The event is static, so every WaveformGraph instance handles every raise.
-            WaveformGraphViewModel.AxisRangeChanged += Vm_AxisRangeChanged;
+            // The event is static, so every loaded WaveformGraph handles every raise. Unloading unhooks
+            // the view so the event neither keeps it alive nor updates it once it is closed.
+            Loaded += (s, e) => WaveformGraphViewModel.AxisRangeChanged += Vm_AxisRangeChanged;
+            Unloaded += (s, e) => WaveformGraphViewModel.AxisRangeChanged -= Vm_AxisRangeChanged;
         }
 
         private void Vm_AxisRangeChanged(object sender, WaveformGraphViewModel.AxisRangeChangedArgs e)
