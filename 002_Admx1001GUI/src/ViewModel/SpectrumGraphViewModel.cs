@@ -10,7 +10,7 @@ namespace Admx1001GUI.ViewModel
         }
 
         /// <summary>
-        /// Every SpectrumGraph view handles this: true freezes its axes, false fits them to the data.
+        /// Every loaded SpectrumGraph view handles this: true freezes its axes, false fits them to the data.
         /// </summary>
         public static event EventHandler<AxisRangeChangedArgs> AxisRangeChanged;
 

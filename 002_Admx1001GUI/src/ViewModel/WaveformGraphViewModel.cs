@@ -10,7 +10,7 @@ namespace Admx1001GUI.ViewModel
         }
 
         /// <summary>
-        /// Every WaveformGraph view handles this: true freezes its axes, false fits them to the data.
+        /// Every loaded WaveformGraph view handles this: true freezes its axes, false fits them to the data.
         /// </summary>
         public static event EventHandler<AxisRangeChangedArgs> AxisRangeChanged;
 
