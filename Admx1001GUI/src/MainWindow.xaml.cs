@@ -12,7 +12,7 @@ namespace Admx1001GUI
     public partial class MainWindow : Window
     {
         private List<string> _property;
-        bool isNotificationVisible;
+        bool isNotificationHidden;
         public MainWindow()
         {
             Admx1001.Admx AdmxObject = new Admx1001.Admx();            
@@ -21,7 +21,7 @@ namespace Admx1001GUI
             // Bindings in the window's XAML resolve against this window's own properties.
             this.DataContext = this;
             WindowStartupLocation = WindowStartupLocation.CenterScreen;
-            isNotificationVisible = false;
+            isNotificationHidden = false;
             // This runs once so the notification panes start hidden. It must follow
             // InitializeComponent, because the anchorables are created there.
             SetNotificationVisibility();
@@ -60,9 +60,9 @@ namespace Admx1001GUI
         /// </summary>
         private void SetNotificationVisibility()
         {
-            if (!isNotificationVisible)
+            if (!isNotificationHidden)
             {
-                isNotificationVisible = true;
+                isNotificationHidden = true;
                 MessageAnchorable.Hide();
                 StatusAnchorable.Hide();
                 BoardStatusAnchorable.Hide();
@@ -71,7 +71,7 @@ namespace Admx1001GUI
             }
             else
             {
-                isNotificationVisible = false;
+                isNotificationHidden = false;
                 MessageAnchorable.Show();
                 StatusAnchorable.Show();
                 BoardStatusAnchorable.Show();
