@@ -11,7 +11,7 @@ namespace Admx1001GUI
     /// </summary>
     public partial class MainWindow : Window
     {
-        private List<string> _property;
+        private List<string> _options;
         bool isNotificationHidden;
         public MainWindow()
         {
@@ -41,7 +41,7 @@ namespace Admx1001GUI
 
             set
             {
-                _property = value;
+                _options = value;
             }
         }
 
